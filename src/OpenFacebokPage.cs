@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public class OpenFacebokPage : MonoBehaviour 
+{
+	void Start () 
+	{
+		// Requires a tk2dUIItem on this object; the click opens the page.
+		GetComponent<tk2dUIItem>().OnClick += OpenFacebook;
+	}
+	
+	private void OpenFacebook()
+	{
+		float start = Time.timeSinceLevelLoad;
+		Application.OpenURL("fb://profile/000000000000000");
+		// The web page opens when the time since level load has advanced one second or less.
+		if(Time.timeSinceLevelLoad - start <= 1)
+			Application.OpenURL("https://www.facebook.com/pages/Example-Studio/000000000000000");
+	}
+}
