@@ -1,0 +1,4 @@
+public interface IGameAction<T>
+{
+	void Invoke(T parameter);
+}
