@@ -10,10 +10,10 @@ public class OpenFacebokPage : MonoBehaviour
 	
 	private void OpenFacebook()
 	{
-		float start = Time.timeSinceLevelLoad;
+		float start = Time.realtimeSinceStartup;
 		Application.OpenURL("fb://profile/000000000000000");
-		// The web page opens when the time since level load has advanced one second or less.
-		if(Time.timeSinceLevelLoad - start <= 1)
+		// The web page opens when one second or less of real time has passed.
+		if(Time.realtimeSinceStartup - start <= 1)
 			Application.OpenURL("https://www.facebook.com/pages/Example-Studio/000000000000000");
 	}
 }

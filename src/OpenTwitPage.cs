@@ -10,10 +10,10 @@ public class OpenTwitPage : MonoBehaviour
 	
 	private void OpenTwitter()
 	{
-		float start = Time.timeSinceLevelLoad;
+		float start = Time.realtimeSinceStartup;
 		Application.OpenURL("twitter://user?id=0000000000");
 		// The web profile opens when one second or less has passed.
-		if(Time.timeSinceLevelLoad - start <= 1)
+		if(Time.realtimeSinceStartup - start <= 1)
 			Application.OpenURL("https://twitter.com/ExampleStudio");
 	}
 }

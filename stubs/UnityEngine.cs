@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine: only the members the scripts call, and those the host side
+// A stand-in for the Unity engine: only the members the scripts call, and those the host side
 // needs to make objects and send Start and Update.
 using System;
 using System.Collections.Generic;
@@ -62,11 +62,12 @@ namespace UnityEngine
 		}
 	}
 
-	// Set by the host side.
+	// The host sets time.
 	public static class Time
 	{
 		public static float time;
-		public static float timeSinceLevelLoad;
+		static DateTime start = DateTime.Now;
+		public static float realtimeSinceStartup { get { return (float)(DateTime.Now - start).TotalSeconds; } }
 	}
 
 	public static class Debug
